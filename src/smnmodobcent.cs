@@ -1939,9 +1939,7 @@ namespace smnmodobc_
         catch (Exception exp)
 
         {
-            // The method label and message code recorded here are the PreProcess1 ones, so an
-            // error from this hook is reported under PreProcess1 in the message list.
-            FillMessageObject("smnmodobcent : PreProcess1()", "ILBO0011", exp.Message);
+            FillMessageObject("smnmodobcent : PreProcess2()", "ILBO0012", exp.Message);
             throw new Exception(exp.Message, exp);
         }
     }
@@ -1960,7 +1958,7 @@ namespace smnmodobc_
         catch (Exception exp)
 
         {
-            FillMessageObject("smnmodobcent : PreProcess1()", "ILBO0011", exp.Message);
+            FillMessageObject("smnmodobcent : PreProcess2()", "ILBO0012", exp.Message);
             throw new Exception(exp.Message, exp);
         }
     }
@@ -2098,9 +2096,7 @@ namespace smnmodobc_
         catch (Exception exp)
 
         {
-            // The method label and message code recorded here are the PreProcess1 ones, so an
-            // error from this hook is reported under PreProcess1 in the message list.
-            FillMessageObject("smnmodobcent : PreProcess1()", "ILBO0011", exp.Message);
+            FillMessageObject("smnmodobcent : PreProcess3()", "ILBO0013", exp.Message);
             throw new Exception(exp.Message, exp);
         }
     }
@@ -2119,7 +2115,7 @@ namespace smnmodobc_
         catch (Exception exp)
 
         {
-            FillMessageObject("smnmodobcent : PreProcess1()", "ILBO0011", exp.Message);
+            FillMessageObject("smnmodobcent : PreProcess3()", "ILBO0013", exp.Message);
             throw new Exception(exp.Message, exp);
         }
     }

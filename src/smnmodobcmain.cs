@@ -1594,10 +1594,6 @@ public bool PreProcess2_Start(ref System.Collections.Generic.Dictionary<string, 
 	    }
 	}
 
-/// <summary>
-/// This hook logs under the PreProcess1() label with code ILBO0011, not the PreProcess2 pair used
-/// by the PreProcess2 _Start, _End and _ErrHdlr hooks.
-/// </summary>
 public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 {
     try
@@ -1608,7 +1604,7 @@ public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dict
     }
     catch (Exception e)
     {
-        this.FillMessageObject("smnmodobcmain : PreProcess1()", "ILBO0011", e.Message);
+        this.FillMessageObject("smnmodobcmain : PreProcess2()", "ILBO0012", e.Message);
         throw new Exception(e.Message, e);
     }
 }
@@ -1623,7 +1619,7 @@ public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dict
 	    }
 	    catch (Exception e)
 	    {
-	        this.FillMessageObject("smnmodobcmain : PreProcess1()", "ILBO0011", e.Message);
+	        this.FillMessageObject("smnmodobcmain : PreProcess2()", "ILBO0012", e.Message);
 	        throw new Exception(e.Message, e);
 	    }
 	}
@@ -1718,9 +1714,6 @@ public bool PreProcess3_Start(ref System.Collections.Generic.Dictionary<string, 
 	    }
 	}
 
-/// <summary>
-/// This hook logs under the PreProcess1() label with code ILBO0011, not the PreProcess3 pair.
-/// </summary>
 public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 {
     try
@@ -1731,7 +1724,7 @@ public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dict
     }
     catch (Exception e)
     {
-        this.FillMessageObject("smnmodobcmain : PreProcess1()", "ILBO0011", e.Message);
+        this.FillMessageObject("smnmodobcmain : PreProcess3()", "ILBO0013", e.Message);
         throw new Exception(e.Message, e);
     }
 }
@@ -1746,7 +1739,7 @@ public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dict
 	    }
 	    catch (Exception e)
 	    {
-	        this.FillMessageObject("smnmodobcmain : PreProcess1()", "ILBO0011", e.Message);
+	        this.FillMessageObject("smnmodobcmain : PreProcess3()", "ILBO0013", e.Message);
 	        throw new Exception(e.Message, e);
 	    }
 	}

@@ -1346,9 +1346,6 @@ namespace smnmodobc_
             }
         }
 
-        /// <summary>
-        /// This hook records its failures with the label "PreProcess1()" and code ILBO0011.
-        /// </summary>
         public Boolean PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1357,7 +1354,7 @@ namespace smnmodobc_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("smnmodrateadl : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("smnmodrateadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);   // DO NOT Change
             }
         }
@@ -1369,7 +1366,7 @@ namespace smnmodobc_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("smnmodrateadl : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("smnmodrateadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);   // DO NOT Change
             }
         }
@@ -1452,9 +1449,6 @@ namespace smnmodobc_
             }
         }
 
-        /// <summary>
-        /// This hook records its failures with the label "PreProcess1()" and code ILBO0011.
-        /// </summary>
         public Boolean PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1463,7 +1457,7 @@ namespace smnmodobc_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("smnmodrateadl : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("smnmodrateadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);   // DO NOT Change
             }
         }
@@ -1475,7 +1469,7 @@ namespace smnmodobc_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("smnmodrateadl : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("smnmodrateadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);   // DO NOT Change
             }
         }

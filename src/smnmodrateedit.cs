@@ -1460,7 +1460,7 @@ namespace smnmodobc_
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnmodrateedit : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnmodrateedit : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1474,7 +1474,7 @@ namespace smnmodobc_
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnmodrateedit : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnmodrateedit : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1572,7 +1572,7 @@ namespace smnmodobc_
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnmodrateedit : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnmodrateedit : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1586,7 +1586,7 @@ namespace smnmodobc_
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnmodrateedit : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnmodrateedit : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 

@@ -83,12 +83,7 @@ public void UpdateScreenData( string sTabName, XmlNode nodeScreenInfo)
     }
     catch(Exception e)
     {
-    	string[] strParam = new string[5];
-		// The log text is built from two parts of a larger array. Only index 0 and index 1 are
-		// ever filled and joined.
-		strParam[0] = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-		strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+		this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -120,12 +115,7 @@ public bool PerformTask( string sControlID, string sEventName, string sEventDeta
     }
     catch (Exception e)
     {
-		string[] strParam = new string[7];
-		// The log text is split across two array slots and joined with an empty string between
-		// them. The result is the same text as a single concatenation.
-		strParam[0] = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+        this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
         throw new Exception(e.Message, e);
     }
 }
@@ -140,10 +130,7 @@ public long GetDataItemInstances( string sLinkID, string sDataItemName)
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[5];
-		strParam[0] = "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName;
-		strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0006", e.Message);
+		this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -210,10 +197,7 @@ public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[5];
-		strParam[0] = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-        strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0016", e.Message);
+		this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -226,11 +210,7 @@ public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInf
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[7];
-		strParam[0] = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName;
-		strParam[1] = "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-        strParam[2] = "\" )";
-		this.FillMessageObject(strParam[0] + strParam[1] + strParam[2], "ILBO0017", e.Message);
+		this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -256,10 +236,7 @@ public void SetContextValue(string sContextName, object sContextValue)
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[5];
-		strParam[0] = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue;
-        strParam[1] = ")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0015", e.Message);
+		this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -1111,10 +1088,7 @@ public bool PerformTask_Start(string sControlID, string sEventName, string sEven
     }
     catch (Exception e)
     {
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
         // The PerformTask hooks report a failure by returning false instead of rethrowing. The
         // error is still recorded through FillMessageObject first, so the caller sees a false
         // result with a message attached.
@@ -1133,10 +1107,7 @@ public bool PerformTask_Start(string sControlID, string sEventName, string sEven
 	    }
 	    catch (Exception e)
 	    {
-			string[] strParam = new string[7];
-			strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-	        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-	        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+	        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 	        return false;
 	    }
 	}
@@ -1152,10 +1123,7 @@ public bool PerformTask_After_Context(string sControlID, string sEventName, stri
     }
     catch (Exception e)
     {
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
         return false;
     }
 }
@@ -1171,10 +1139,7 @@ public bool PerformTask_After_Context(string sControlID, string sEventName, stri
 	    }
 	    catch (Exception e)
 	    {
-			string[] strParam = new string[7];
-			strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-	        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-	        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+	        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 	        return false;
 	    }
 	}
@@ -1190,10 +1155,7 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
     }
     catch (Exception e)
     {
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
         return false;
     }
 }
@@ -1209,10 +1171,7 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
 	    }
 	    catch (Exception e)
 	    {
-			string[] strParam = new string[7];
-			strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-	        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-	        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+	        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 	        return false;
 	    }
 	}
@@ -1232,10 +1191,7 @@ public bool PerformTask_After_ExecuteService(string sControlID, string sEventNam
     }
     catch (Exception e)
     {
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
         return false;
     }
 }
@@ -1251,10 +1207,7 @@ public bool PerformTask_After_ExecuteService(string sControlID, string sEventNam
 	    }
 	    catch (Exception e)
 	    {
-			string[] strParam = new string[7];
-			strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-	        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-	        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+	        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 	        return false;
 	    }
 	}
@@ -1270,10 +1223,7 @@ public bool PerformTask_End(string sControlID, string sEventName, string sEventD
     }
     catch (Exception e)
     {
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
         return false;
     }
 }
@@ -1289,10 +1239,7 @@ public bool PerformTask_End(string sControlID, string sEventName, string sEventD
 	    }
 	    catch (Exception e)
 	    {
-			string[] strParam = new string[7];
-			strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-	        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-	        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+	        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 	        return false;
 	    }
 	}
@@ -1308,10 +1255,7 @@ public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEv
     }
     catch (Exception e)
     {
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
         return false;
     }
 }
@@ -1327,10 +1271,7 @@ public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEv
 	    }
 	    catch (Exception e)
 	    {
-			string[] strParam = new string[7];
-			strParam[0] = "smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName;
-	        strParam[1] = "\", sEventDetails = \"" + sEventDetails + "\")";
-	        this.FillMessageObject(strParam[0] + "" + strParam[1], "ILBO0009", e.Message);
+	        this.FillMessageObject("smnmodobcmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 	        return false;
 	    }
 	}
@@ -1344,10 +1285,7 @@ public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenIn
     }
     catch(Exception e)
     {
-    	string[] strParam = new string[5];
-		strParam[0] = "smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-		strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+		this.FillMessageObject("smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -1361,10 +1299,7 @@ public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenIn
 	    }
 	    catch(Exception e)
 	    {
-	    	string[] strParam = new string[5];
-			strParam[0] = "smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-			strParam[1] = "\")";
-			this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+			this.FillMessageObject("smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 			throw new Exception(e.Message, e);
 		}
 	}
@@ -1381,10 +1316,7 @@ public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref 
     }
     catch(Exception e)
     {
-    	string[] strParam = new string[5];
-		strParam[0] = "smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-		strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+		this.FillMessageObject("smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -1398,10 +1330,7 @@ public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref 
 	    }
 	    catch(Exception e)
 	    {
-	    	string[] strParam = new string[5];
-			strParam[0] = "smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-			strParam[1] = "\")";
-			this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+			this.FillMessageObject("smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 			throw new Exception(e.Message, e);
 		}
 	}
@@ -1415,10 +1344,7 @@ public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo
     }
     catch(Exception e)
     {
-    	string[] strParam = new string[5];
-		strParam[0] = "smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-		strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+		this.FillMessageObject("smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -1432,10 +1358,7 @@ public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo
 	    }
 	    catch(Exception e)
 	    {
-	    	string[] strParam = new string[5];
-			strParam[0] = "smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-			strParam[1] = "\")";
-			this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+			this.FillMessageObject("smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 			throw new Exception(e.Message, e);
 		}
 	}
@@ -1449,10 +1372,7 @@ public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreen
     }
     catch(Exception e)
     {
-    	string[] strParam = new string[5];
-		strParam[0] = "smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-		strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+		this.FillMessageObject("smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -1466,10 +1386,7 @@ public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreen
 	    }
 	    catch(Exception e)
 	    {
-	    	string[] strParam = new string[5];
-			strParam[0] = "smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml;
-			strParam[1] = "\")";
-			this.FillMessageObject(strParam[0] + strParam[1], "ILBO0010", e.Message);
+			this.FillMessageObject("smnmodobcmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 			throw new Exception(e.Message, e);
 		}
 	}
@@ -1987,10 +1904,7 @@ public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo,
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[5];
-		strParam[0] = "smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-        strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0016", e.Message);
+		this.FillMessageObject("smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -2004,10 +1918,7 @@ public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo,
 		}
 		catch(Exception e)
 		{
-			string[] strParam = new string[5];
-			strParam[0] = "smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-	        strParam[1] = "\")";
-			this.FillMessageObject(strParam[0] + strParam[1], "ILBO0016", e.Message);
+			this.FillMessageObject("smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 			throw new Exception(e.Message, e);
 		}
 	}
@@ -2021,10 +1932,7 @@ public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, r
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[5];
-		strParam[0] = "smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-        strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0016", e.Message);
+		this.FillMessageObject("smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -2038,10 +1946,7 @@ public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, r
 		}
 		catch(Exception e)
 		{
-			string[] strParam = new string[5];
-			strParam[0] = "smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-	        strParam[1] = "\")";
-			this.FillMessageObject(strParam[0] + strParam[1], "ILBO0016", e.Message);
+			this.FillMessageObject("smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 			throw new Exception(e.Message, e);
 		}
 	}
@@ -2055,10 +1960,7 @@ public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInf
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[5];
-		strParam[0] = "smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-        strParam[1] = "\")";
-		this.FillMessageObject(strParam[0] + strParam[1], "ILBO0016", e.Message);
+		this.FillMessageObject("smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -2072,10 +1974,7 @@ public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInf
 		}
 		catch(Exception e)
 		{
-			string[] strParam = new string[5];
-			strParam[0] = "smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-	        strParam[1] = "\")";
-			this.FillMessageObject(strParam[0] + strParam[1], "ILBO0016", e.Message);
+			this.FillMessageObject("smnmodobcmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 			throw new Exception(e.Message, e);
 		}
 	}
@@ -2092,11 +1991,7 @@ public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref Xml
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName;
-		strParam[1] = "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-        strParam[2] = "\" )";
-		this.FillMessageObject(strParam[0] + strParam[1] + strParam[2], "ILBO0017", e.Message);
+		this.FillMessageObject("smnmodobcmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -2110,11 +2005,7 @@ public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNo
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName;
-		strParam[1] = "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-        strParam[2] = "\" )";
-		this.FillMessageObject(strParam[0] + strParam[1] + strParam[2], "ILBO0017", e.Message);
+		this.FillMessageObject("smnmodobcmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }
@@ -2128,11 +2019,7 @@ public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref X
 	}
 	catch(Exception e)
 	{
-		string[] strParam = new string[7];
-		strParam[0] = "smnmodobcmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName;
-		strParam[1] = "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml;
-        strParam[2] = "\" )";
-		this.FillMessageObject(strParam[0] + strParam[1] + strParam[2], "ILBO0017", e.Message);
+		this.FillMessageObject("smnmodobcmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 		throw new Exception(e.Message, e);
 	}
 }

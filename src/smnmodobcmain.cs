@@ -2134,10 +2134,6 @@ public void FillMessageObject(string sMethod, string sErrNumber, string sErrMess
 		// "5". Every catch block in this class reports through this one call, so changing its
 		// arguments changes every logged entry.
 		myMessageManager.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
-		// The local references are cleared after use. Nothing else in the method reads them
-		// afterwards.
-		mySessionManager = null;
-		myMessageManager = null;
 	}
 	catch(Exception e)
 	{

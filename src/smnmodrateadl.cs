@@ -31,11 +31,7 @@ namespace smnmodobc_
         {
             try
             {
-                IControl objControl;
-
-                objControl = null;
-
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -106,11 +102,7 @@ namespace smnmodobc_
         {
             try
             {
-                IGlobalVariable objVariable;
-
-                objVariable = null;
-
-                return objVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -623,9 +615,7 @@ namespace smnmodobc_
         public IControl GetControl_Start(ref Dictionary<String, object> htContextItems, ref String sControlID)
         {
             try
-            {   IControl objControl;
-                objControl = null;
-                return objControl;
+            {   return null;
             }
             catch (Exception ex)
             {
@@ -636,9 +626,7 @@ namespace smnmodobc_
         public IControl GetControl_Start(ref Hashtable htContextItems, ref String sControlID)
         {
             try
-            {   IControl objControl;
-                objControl = null;
-                return objControl;
+            {   return null;
             }
             catch (Exception ex)
             {
@@ -650,9 +638,7 @@ namespace smnmodobc_
         public IControl GetControl_End(ref Dictionary<String, object> htContextItems, ref String sControlID)
         {
             try
-            {   IControl objControl;
-                objControl = null;
-                return objControl;
+            {   return null;
             }
             catch (Exception ex)
             {
@@ -663,9 +649,7 @@ namespace smnmodobc_
         public IControl GetControl_End(ref Hashtable htContextItems, ref String sControlID)
         {
             try
-            {   IControl objControl;
-                objControl = null;
-                return objControl;
+            {   return null;
             }
             catch (Exception ex)
             {
@@ -677,9 +661,7 @@ namespace smnmodobc_
         public IControl GetControl_ErrHdlr(ref Dictionary<String, object> htContextItems, ref String sControlID, ref Exception exx)
         {
             try
-            {   IControl objControl;
-                objControl = null;
-                return objControl;
+            {   return null;
             }
             catch (Exception ex)
             {
@@ -690,9 +672,7 @@ namespace smnmodobc_
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref String sControlID, ref Exception exx)
         {
             try
-            {   IControl objControl;
-                objControl = null;
-                return objControl;
+            {   return null;
             }
             catch (Exception ex)
             {
@@ -928,11 +908,7 @@ namespace smnmodobc_
         public IGlobalVariable GetVariable(ref String sVariable, ref Dictionary<string, object> htContextItems)
         {
             try
-            {   IGlobalVariable objVariable;
-
-                objVariable = null;
-
-                return objVariable;
+            {   return null;
             }
             catch (Exception ex)
             {
@@ -943,11 +919,7 @@ namespace smnmodobc_
         public IGlobalVariable GetVariable(ref String sVariable, ref Hashtable htContextItems)
         {
             try
-            {   IGlobalVariable objVariable;
-
-                objVariable = null;
-
-                return objVariable;
+            {   return null;
             }
             catch (Exception ex)
             {

@@ -22,8 +22,7 @@ namespace smnmodobc_
         {
             try
             {
-                IControl IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -44,8 +43,7 @@ namespace smnmodobc_
         {
             try
             {
-                string sRetValue = "";
-                return sRetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -63,8 +61,7 @@ namespace smnmodobc_
         {
             try
             {
-                long lRetValue = 1;
-                return lRetValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -129,8 +126,7 @@ namespace smnmodobc_
         {
             try
             {
-                IGlobalVariable IGV = null;
-                return IGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -653,8 +649,7 @@ namespace smnmodobc_
         {
             try
             {
-                IControl IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -667,8 +662,7 @@ namespace smnmodobc_
         {
             try
             {
-                IControl IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -681,8 +675,7 @@ namespace smnmodobc_
         {
             try
             {
-                IControl IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -695,8 +688,7 @@ namespace smnmodobc_
         {
             try
             {
-                IControl IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -709,8 +701,7 @@ namespace smnmodobc_
         {
             try
             {
-                IControl IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -723,8 +714,7 @@ namespace smnmodobc_
         {
             try
             {
-                IControl IC = null;
-                return IC;
+                return null;
             }
             catch (Exception ex)
             {
@@ -741,8 +731,7 @@ namespace smnmodobc_
         {
             try
             {
-                string sRetValue = "";
-                return sRetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -756,8 +745,7 @@ namespace smnmodobc_
         {
             try
             {
-                string sRetValue = "";
-                return sRetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -771,8 +759,7 @@ namespace smnmodobc_
         {
             try
             {
-                string sRetValue = "";
-                return sRetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -786,8 +773,7 @@ namespace smnmodobc_
         {
             try
             {
-                string sRetValue = "";
-                return sRetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -801,8 +787,7 @@ namespace smnmodobc_
         {
             try
             {
-                string sRetValue = "";
-                return sRetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -816,8 +801,7 @@ namespace smnmodobc_
         {
             try
             {
-                string sRetValue = "";
-                return sRetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -834,8 +818,7 @@ namespace smnmodobc_
         {
             try
             {
-                long lRetValue = 1;
-                return lRetValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -849,8 +832,7 @@ namespace smnmodobc_
         {
             try
             {
-                long lRetValue = 1;
-                return lRetValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -864,8 +846,7 @@ namespace smnmodobc_
         {
             try
             {
-                long lRetValue = 1;
-                return lRetValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -879,8 +860,7 @@ namespace smnmodobc_
         {
             try
             {
-                long lRetValue = 1;
-                return lRetValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -894,8 +874,7 @@ namespace smnmodobc_
         {
             try
             {
-                long lRetValue = 1;
-                return lRetValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -909,8 +888,7 @@ namespace smnmodobc_
         {
             try
             {
-                long lRetValue = 1;
-                return lRetValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1012,8 +990,7 @@ namespace smnmodobc_
         {
             try
             {
-                IGlobalVariable IGV = null;
-                return IGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1026,8 +1003,7 @@ namespace smnmodobc_
         {
             try
             {
-                IGlobalVariable IGV = null;
-                return IGV;
+                return null;
             }
             catch (Exception ex)
             {

@@ -1835,12 +1835,12 @@ namespace smnmodobc_
             try
             {
                 // Fill the message object with the incoming information.
-                ISessionManager objSessonMgr;
+                ISessionManager objSessionMgr;
                 IMessage objMessage;
                 // Needs a live HTTP request with session state. Outside one, HttpContext.Current
                 // or the session entry is null, and the catch below silently drops the message.
-                objSessonMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                objMessage = objSessonMgr.GetMessageObject();
+                objSessionMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                objMessage = objSessionMgr.GetMessageObject();
                 // The error number is the ILBOxxxx code passed in, and the method text becomes the
                 // message source. The empty string and "5" are passed the same way on every call.
                 objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
